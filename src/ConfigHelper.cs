@@ -3,7 +3,6 @@ namespace Lorrario.AutoUpdater
     using DSP.Common;
     using System;
     using System.IO;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Reads the branding file beside the running executable. A missing, unreadable or empty file
@@ -17,7 +16,6 @@ namespace Lorrario.AutoUpdater
         /// </summary>
         public static PackageInfo PackageInfoData;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static void ReadPackageInfoData()
         {
             string str = GetPackageInfo();
@@ -30,7 +28,6 @@ namespace Lorrario.AutoUpdater
 
         public static string ProgressPath
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 // Uses the main module path, not the working directory, so the file is found
@@ -42,14 +39,12 @@ namespace Lorrario.AutoUpdater
 
         public static string PackageInfoFileName
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return Path.Combine(ProgressPath, "packageInfo.json");
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static string ReadText(string filePath)
         {
             try
@@ -67,7 +62,6 @@ namespace Lorrario.AutoUpdater
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetPackageInfo()
         {
             return ReadText(PackageInfoFileName);

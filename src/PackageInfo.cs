@@ -1,7 +1,5 @@
 namespace Lorrario.AutoUpdater
 {
-    using System.Runtime.CompilerServices;
-
     /// <summary>
     /// Root of packageInfo.json. The field names must match the JSON keys exactly.
     /// </summary>
@@ -14,7 +12,6 @@ namespace Lorrario.AutoUpdater
         public Enum_Language defaultLanguage;
         public string DevID;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public PackageInfo()
         {
             this.logo = new Lorrario.AutoUpdater.logo();

@@ -1,7 +1,5 @@
 namespace Lorrario.AutoUpdater
 {
-    using System.Runtime.CompilerServices;
-
     /// <summary>
     /// Branding image for the about screen, with its display width.
     /// </summary>
@@ -10,7 +8,6 @@ namespace Lorrario.AutoUpdater
         public string imageData;
         public int width;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public aboutLogo()
         {
         }

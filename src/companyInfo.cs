@@ -1,7 +1,5 @@
 namespace Lorrario.AutoUpdater
 {
-    using System.Runtime.CompilerServices;
-
     /// <summary>
     /// Field names are JSON keys. The misspelled hotlien_en must stay as it is to keep matching
     /// existing files.
@@ -21,7 +19,6 @@ namespace Lorrario.AutoUpdater
         public string dcp1Model;
         public string dcc3Model;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public companyInfo()
         {
         }
