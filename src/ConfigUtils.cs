@@ -46,11 +46,11 @@ namespace Lorrario.AutoUpdater
             bool result = defaultValue;
             try
             {
-                object settingValue = ConfigUtils.SettingsCollection[key];
+                string settingValue = ConfigUtils.SettingsCollection[key];
                 // A present value that bool.Parse rejects (anything but "true"/"false",
                 // case-insensitive, with surrounding whitespace allowed) throws and is swallowed
                 // below, so the default is returned rather than an error.
-                result = settingValue == null ? defaultValue : bool.Parse(settingValue.ToString());
+                result = settingValue == null ? defaultValue : bool.Parse(settingValue);
             }
             catch (Exception)
             {
@@ -73,11 +73,11 @@ namespace Lorrario.AutoUpdater
             decimal result = defaultValue;
             try
             {
-                object settingValue = ConfigUtils.SettingsCollection[key];
+                string settingValue = ConfigUtils.SettingsCollection[key];
                 // decimal.Parse uses the current culture, so "1.5" may fail on a machine whose
                 // decimal separator is a comma; any parse failure or overflow falls back to the
                 // default.
-                result = settingValue == null ? defaultValue : decimal.Parse(settingValue.ToString());
+                result = settingValue == null ? defaultValue : decimal.Parse(settingValue);
             }
             catch (Exception)
             {
@@ -99,9 +99,9 @@ namespace Lorrario.AutoUpdater
         {
             try
             {
-                object settingValue = ConfigUtils.SettingsCollection[key];
+                string settingValue = ConfigUtils.SettingsCollection[key];
                 // An empty value ("") is not null, so it is returned as is instead of the default.
-                return settingValue == null ? defaultValue : (string)settingValue;
+                return settingValue == null ? defaultValue : settingValue;
             }
             catch (Exception)
             {
